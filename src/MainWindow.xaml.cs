@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Diagrams.Core;
 using Telerik.Windows.Controls.Diagrams;
 
 namespace DiagramTest
@@ -48,8 +47,6 @@ namespace DiagramTest
             // (300, 450).
             for (int i = 0; i < 10; i++)
             {
-                DiagramItemCollection collection = cc.Items;
-
                 RadDiagramShape shape = new RadDiagramShape();
 
                 // Content is read here, so it must be set before LoadChildren or the child text
@@ -60,7 +57,7 @@ namespace DiagramTest
                 // keeps its default origin.
                 shape.Position = new System.Windows.Point(cc.Position.X, cc.Position.Y + (i * 50));
 
-                collection.Add(shape);
+                cc.Items.Add(shape);
             }
         }
     }
