@@ -41,7 +41,7 @@ namespace DiagramTest
             diagram.AddShape(destinationContainer);
         }
 
-        private void LoadChildren(RadDiagramContainerShape cc)
+        private void LoadChildren(RadDiagramContainerShape container)
         {
             // Ten children stacked 50 units apart, e.g. the destination's are at (300, 0) through
             // (300, 450).
@@ -51,13 +51,13 @@ namespace DiagramTest
 
                 // Content is read here, so it must be set before LoadChildren or the child text
                 // lacks the container's caption.
-                shape.Content = "This is a child of " + cc.Content;
+                shape.Content = "This is a child of " + container.Content;
                 // Children are placed from the container's current Position, so Position must be
                 // set before LoadChildren; the destination sets it first (300, 0), the source
                 // keeps its default origin.
-                shape.Position = new System.Windows.Point(cc.Position.X, cc.Position.Y + (i * 50));
+                shape.Position = new System.Windows.Point(container.Position.X, container.Position.Y + (i * 50));
 
-                cc.Items.Add(shape);
+                container.Items.Add(shape);
             }
         }
     }
